@@ -58,6 +58,16 @@ namespace GarlaLix
                             return;
                         }
                        
+                        // Byte 7 must equal the app's protocol version. This check comes before the
+                        // mode flags are applied, so a rejected file leaves the modify boxes as they
+                        // were.
+                        if (budLoad[index + 7] != gMMSVer)
+                        {
+                            MessageBox.Show("The config file SETTINGS.CFG's Protocol Version:" + budLoad[index + 7].ToString() + " can not match with APP's:" + gMMSVer.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            fsLoadFile.Close();
+                            return;
+                        }
+
                         // Byte 6 is a bit mask. Bit 0 is sending, bit 1 is camera, bit 2 is
                         // general. For example, 0x05 ticks the sending and general boxes and
                         // leaves the camera box as it was. A set bit only ever checks its box; a
@@ -73,16 +83,6 @@ namespace GarlaLix
                         if ((ucMode & 0x04) == 0x04)
                             cbGeneralModify.Checked = true;
 
-
-                        // Byte 7 must equal the app's protocol version. This check comes after the
-                        // mode flags are applied, so a rejected file can still have ticked the
-                        // modify boxes.
-                        if (budLoad[index + 7] != gMMSVer)
-                        {
-                            MessageBox.Show("The config file SETTINGS.CFG's Protocol Version:" + budLoad[index + 7].ToString() + " can not match with APP's:" + gMMSVer.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            fsLoadFile.Close();
-                            return;
-                        }
                         
                         // The camera table starts at byte 16, after the 8 header bytes and the
                         // unused bytes up to 16. Entries are read one after another with no tags.

@@ -330,9 +330,9 @@ namespace GarlaLix
             // box after saving.
             if (cbCameraID.SelectedIndex == 1 && tbCameraID.Text.Length < 16)
             {
-                // The bound is computed once before the loop, so the loop appends exactly 16 minus
+                // The start is taken once before the loop, so the loop appends exactly 16 minus
                 // the original length spaces.
-                for (int j = 1; j <= (16 - tbCameraID.Text.Length); j++)
+                for (int j = tbCameraID.Text.Length; j < 16; j++)
                     tbCameraID.Text += " ";
             }
             TempBuff = System.Text.Encoding.Default.GetBytes(tbCameraID.Text);
