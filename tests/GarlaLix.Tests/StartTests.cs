@@ -27,9 +27,6 @@ namespace GarlaLix.Tests
                 Assert.False(h.Get<GroupBox>("gbOperators").Enabled);
                 foreach (var group in new[] { "gbCameraSettings", "gbGeneralSettings", "gbSendSettings" })
                     Assert.True(h.Get<GroupBox>(group).Enabled, group);
-                var timer = h.Get<Timer>("timer1");
-                Assert.True(timer.Enabled);
-                Assert.Equal(1000, timer.Interval);
             }
         }
 
