@@ -109,10 +109,10 @@ namespace GarlaLix.Tests
             {
                 var date = h.Get<TextBox>("tbDateTime");
                 h.Get<ComboBox>("cbTDOption").SelectedIndex = 1;
-                h.Pump(1300);
+                h.Pump(1600);
                 Assert.InRange(DateTime.Parse(date.Text), DateTime.Now.AddSeconds(-3), DateTime.Now);
                 h.Get<ComboBox>("cbTDOption").SelectedIndex = 0;
-                h.Pump(1300);
+                h.Pump(1600);
                 Assert.Equal("", date.Text);
             }
         }
