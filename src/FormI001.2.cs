@@ -35,12 +35,13 @@ namespace GarlaLix
             }
             else
             {
-                FileStream fsLoadFile = new FileStream(gHCConfigFile, FileMode.Open);
+                FileStream fsLoadFile = new FileStream(gHCConfigFile, FileMode.Open, FileAccess.Read);
                 // A single Read of at most 65536 bytes. Any bytes past that are never seen. A
                 // zero-byte file gives 0, so the whole parse is skipped and no message is shown.
-                // The stream is closed on the message paths and at the end of a successful parse.
-                // It is not closed if a control assignment below throws.
+                // The stream is closed straight after the read, so an empty file or a control
+                // assignment that throws below leaves no handle open.
                 i = fsLoadFile.Read(budLoad, 0, budLoad.Length);
+                fsLoadFile.Close();
 
                 index = 0;
                 if (i > 0)
@@ -1063,8 +1064,6 @@ namespace GarlaLix
                             index += 3;
                         }
 
-                        // Reached only when every control assignment above succeeded. Any
-                        // exception thrown earlier skips this close.
                         fsLoadFile.Close();
                     }
                     else

@@ -154,10 +154,11 @@ namespace GarlaLix
         //时间自动刷新！！！
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // Index 1 shows the running PC clock, refreshed on every tick. Any other option clears
-            // the box, which also wipes any text typed into it.
+            // Index 1 shows the running PC clock, refreshed on every tick, as the 14 characters
+            // that fill its slot in the file. Any other option clears the box, which also wipes
+            // any text typed into it.
             if (cbTDOption.SelectedIndex == 1)
-                tbDateTime.Text = DateTime.Now.ToString();
+                tbDateTime.Text = DateTime.Now.ToString("yyyyMMddHHmmss");
             else
                 tbDateTime.Text = "";
         }

@@ -1193,6 +1193,7 @@ namespace GarlaLix
             // tbMCCMNC
             // 
             this.tbMCCMNC.Location = new System.Drawing.Point(120, 72);
+            this.tbMCCMNC.MaxLength = 6;
             this.tbMCCMNC.Name = "tbMCCMNC";
             this.tbMCCMNC.Size = new System.Drawing.Size(150, 20);
             this.tbMCCMNC.TabIndex = 5;
@@ -1308,6 +1309,7 @@ namespace GarlaLix
             // tMMSC
             // 
             this.tMMSC.Location = new System.Drawing.Point(95, 18);
+            this.tMMSC.MaxLength = 64;
             this.tMMSC.Name = "tMMSC";
             this.tMMSC.Size = new System.Drawing.Size(150, 20);
             this.tMMSC.TabIndex = 1;
@@ -1324,6 +1326,7 @@ namespace GarlaLix
             // tMMSAPN
             // 
             this.tMMSAPN.Location = new System.Drawing.Point(95, 44);
+            this.tMMSAPN.MaxLength = 32;
             this.tMMSAPN.Name = "tMMSAPN";
             this.tMMSAPN.Size = new System.Drawing.Size(150, 20);
             this.tMMSAPN.TabIndex = 3;
@@ -1340,6 +1343,7 @@ namespace GarlaLix
             // tMMSProxy
             // 
             this.tMMSProxy.Location = new System.Drawing.Point(95, 70);
+            this.tMMSProxy.MaxLength = 32;
             this.tMMSProxy.Name = "tMMSProxy";
             this.tMMSProxy.Size = new System.Drawing.Size(150, 20);
             this.tMMSProxy.TabIndex = 5;
@@ -1356,6 +1360,7 @@ namespace GarlaLix
             // tMMSPort
             // 
             this.tMMSPort.Location = new System.Drawing.Point(95, 96);
+            this.tMMSPort.MaxLength = 8;
             this.tMMSPort.Name = "tMMSPort";
             this.tMMSPort.Size = new System.Drawing.Size(150, 20);
             this.tMMSPort.TabIndex = 7;
@@ -1372,6 +1377,7 @@ namespace GarlaLix
             // tMMSUserName
             // 
             this.tMMSUserName.Location = new System.Drawing.Point(95, 122);
+            this.tMMSUserName.MaxLength = 32;
             this.tMMSUserName.Name = "tMMSUserName";
             this.tMMSUserName.Size = new System.Drawing.Size(150, 20);
             this.tMMSUserName.TabIndex = 9;
@@ -1388,6 +1394,7 @@ namespace GarlaLix
             // tMMSPassword
             // 
             this.tMMSPassword.Location = new System.Drawing.Point(95, 148);
+            this.tMMSPassword.MaxLength = 16;
             this.tMMSPassword.Name = "tMMSPassword";
             this.tMMSPassword.Size = new System.Drawing.Size(150, 20);
             this.tMMSPassword.TabIndex = 11;
@@ -1419,6 +1426,7 @@ namespace GarlaLix
             // tGPRSAPN
             // 
             this.tGPRSAPN.Location = new System.Drawing.Point(95, 18);
+            this.tGPRSAPN.MaxLength = 32;
             this.tGPRSAPN.Name = "tGPRSAPN";
             this.tGPRSAPN.Size = new System.Drawing.Size(150, 20);
             this.tGPRSAPN.TabIndex = 1;
@@ -1435,6 +1443,7 @@ namespace GarlaLix
             // tGPRSUserName
             // 
             this.tGPRSUserName.Location = new System.Drawing.Point(95, 44);
+            this.tGPRSUserName.MaxLength = 32;
             this.tGPRSUserName.Name = "tGPRSUserName";
             this.tGPRSUserName.Size = new System.Drawing.Size(150, 20);
             this.tGPRSUserName.TabIndex = 3;
@@ -1451,6 +1460,7 @@ namespace GarlaLix
             // tGPRSPassword
             // 
             this.tGPRSPassword.Location = new System.Drawing.Point(95, 70);
+            this.tGPRSPassword.MaxLength = 16;
             this.tGPRSPassword.Name = "tGPRSPassword";
             this.tGPRSPassword.Size = new System.Drawing.Size(150, 20);
             this.tGPRSPassword.TabIndex = 5;
@@ -1529,6 +1539,7 @@ namespace GarlaLix
             // tSMTPIP
             // 
             this.tSMTPIP.Location = new System.Drawing.Point(105, 18);
+            this.tSMTPIP.MaxLength = 64;
             this.tSMTPIP.Name = "tSMTPIP";
             this.tSMTPIP.Size = new System.Drawing.Size(150, 20);
             this.tSMTPIP.TabIndex = 1;
@@ -1567,6 +1578,7 @@ namespace GarlaLix
             // tSMTPPort
             // 
             this.tSMTPPort.Location = new System.Drawing.Point(105, 70);
+            this.tSMTPPort.MaxLength = 8;
             this.tSMTPPort.Name = "tSMTPPort";
             this.tSMTPPort.Size = new System.Drawing.Size(150, 20);
             this.tSMTPPort.TabIndex = 5;
@@ -1583,6 +1595,7 @@ namespace GarlaLix
             // tSMTPAccount
             // 
             this.tSMTPAccount.Location = new System.Drawing.Point(105, 96);
+            this.tSMTPAccount.MaxLength = 32;
             this.tSMTPAccount.Name = "tSMTPAccount";
             this.tSMTPAccount.Size = new System.Drawing.Size(150, 20);
             this.tSMTPAccount.TabIndex = 7;
@@ -1599,6 +1612,7 @@ namespace GarlaLix
             // tSMTPPassword
             // 
             this.tSMTPPassword.Location = new System.Drawing.Point(105, 122);
+            this.tSMTPPassword.MaxLength = 32;
             this.tSMTPPassword.Name = "tSMTPPassword";
             this.tSMTPPassword.Size = new System.Drawing.Size(150, 20);
             this.tSMTPPassword.TabIndex = 9;
@@ -1640,6 +1654,7 @@ namespace GarlaLix
             // tPhone1
             // 
             this.tPhone1.Location = new System.Drawing.Point(105, 18);
+            this.tPhone1.MaxLength = 16;
             this.tPhone1.Name = "tPhone1";
             this.tPhone1.Size = new System.Drawing.Size(150, 20);
             this.tPhone1.TabIndex = 1;
@@ -1656,6 +1671,7 @@ namespace GarlaLix
             // tPhone2
             // 
             this.tPhone2.Location = new System.Drawing.Point(105, 44);
+            this.tPhone2.MaxLength = 16;
             this.tPhone2.Name = "tPhone2";
             this.tPhone2.Size = new System.Drawing.Size(150, 20);
             this.tPhone2.TabIndex = 3;
@@ -1672,6 +1688,7 @@ namespace GarlaLix
             // tPhone3
             // 
             this.tPhone3.Location = new System.Drawing.Point(105, 70);
+            this.tPhone3.MaxLength = 16;
             this.tPhone3.Name = "tPhone3";
             this.tPhone3.Size = new System.Drawing.Size(150, 20);
             this.tPhone3.TabIndex = 5;
@@ -1688,6 +1705,7 @@ namespace GarlaLix
             // tPhone4
             // 
             this.tPhone4.Location = new System.Drawing.Point(105, 96);
+            this.tPhone4.MaxLength = 16;
             this.tPhone4.Name = "tPhone4";
             this.tPhone4.Size = new System.Drawing.Size(150, 20);
             this.tPhone4.TabIndex = 7;
@@ -1704,6 +1722,7 @@ namespace GarlaLix
             // tEmail1
             // 
             this.tEmail1.Location = new System.Drawing.Point(105, 122);
+            this.tEmail1.MaxLength = 64;
             this.tEmail1.Name = "tEmail1";
             this.tEmail1.Size = new System.Drawing.Size(150, 20);
             this.tEmail1.TabIndex = 9;
@@ -1720,6 +1739,7 @@ namespace GarlaLix
             // tEmail2
             // 
             this.tEmail2.Location = new System.Drawing.Point(105, 148);
+            this.tEmail2.MaxLength = 64;
             this.tEmail2.Name = "tEmail2";
             this.tEmail2.Size = new System.Drawing.Size(150, 20);
             this.tEmail2.TabIndex = 11;
@@ -1736,6 +1756,7 @@ namespace GarlaLix
             // tEmail3
             // 
             this.tEmail3.Location = new System.Drawing.Point(105, 174);
+            this.tEmail3.MaxLength = 64;
             this.tEmail3.Name = "tEmail3";
             this.tEmail3.Size = new System.Drawing.Size(150, 20);
             this.tEmail3.TabIndex = 13;
@@ -1752,6 +1773,7 @@ namespace GarlaLix
             // tEmail4
             // 
             this.tEmail4.Location = new System.Drawing.Point(105, 200);
+            this.tEmail4.MaxLength = 64;
             this.tEmail4.Name = "tEmail4";
             this.tEmail4.Size = new System.Drawing.Size(150, 20);
             this.tEmail4.TabIndex = 15;

@@ -110,7 +110,7 @@ namespace GarlaLix.Tests
                 var date = h.Get<TextBox>("tbDateTime");
                 h.Get<ComboBox>("cbTDOption").SelectedIndex = 1;
                 h.Pump(1600);
-                Assert.InRange(DateTime.Parse(date.Text), DateTime.Now.AddSeconds(-3), DateTime.Now);
+                Assert.InRange(DateTime.ParseExact(date.Text, "yyyyMMddHHmmss", null), DateTime.Now.AddSeconds(-3), DateTime.Now);
                 h.Get<ComboBox>("cbTDOption").SelectedIndex = 0;
                 h.Pump(1600);
                 Assert.Equal("", date.Text);
