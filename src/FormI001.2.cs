@@ -55,7 +55,6 @@ namespace GarlaLix
                         if (budLoad[index + 5] != gDevType)
                         {
                             MessageBox.Show("The config file SETTINGS.CFG's device type Error. It's value:" + budLoad[index + 5].ToString() + "unknown!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            fsLoadFile.Close();
                             return;
                         }
                        
@@ -65,7 +64,6 @@ namespace GarlaLix
                         if (budLoad[index + 7] != gMMSVer)
                         {
                             MessageBox.Show("The config file SETTINGS.CFG's Protocol Version:" + budLoad[index + 7].ToString() + " can not match with APP's:" + gMMSVer.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            fsLoadFile.Close();
                             return;
                         }
 
@@ -1063,15 +1061,12 @@ namespace GarlaLix
 
                             index += 3;
                         }
-
-                        fsLoadFile.Close();
                     }
                     else
                     {
                         // A file whose first five bytes do not match the signature ends up here,
                         // and no control is changed.
                         MessageBox.Show("The config file SETTINGS.CFG is error!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        fsLoadFile.Close();
                     }
                 }
             }
