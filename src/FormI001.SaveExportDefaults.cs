@@ -766,11 +766,10 @@ namespace GarlaLix
             btSave.PerformClick();
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                // Copies "SETTINGS.CFG" from the current working directory and overwrites any file
-                // of that name in the chosen folder. This assumes gHCConfigFile names that same
-                // file.
-                File.Copy("SETTINGS.CFG", folderBrowserDialog1.SelectedPath + "\\SETTINGS.CFG", true);
-                MessageBox.Show("The file has been copied to:" + folderBrowserDialog1.SelectedPath + "\\SETTINGS.CFG");
+                // Copies gHCConfigFile from the current working directory and overwrites any file
+                // of that name in the chosen folder.
+                File.Copy(gHCConfigFile, folderBrowserDialog1.SelectedPath + "\\" + gHCConfigFile, true);
+                MessageBox.Show("The file has been copied to:" + folderBrowserDialog1.SelectedPath + "\\" + gHCConfigFile);
             }
         }
 
