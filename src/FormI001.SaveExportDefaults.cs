@@ -65,7 +65,7 @@ namespace GarlaLix
             TempLen = 1;
             // Single-byte choice fields store the combo box index. That index depends on the order
             // of items in the designer list, and no selection gives -1, which becomes 0xFF.
-            ParBuff[0] = (byte)cbRecordMode.SelectedIndex; ;
+            ParBuff[0] = (byte)cbRecordMode.SelectedIndex;
             TextBuff[i] = (byte)(TempAddr >> 8);
             TextBuff[i + 1] = (byte)(TempAddr & 0xff);
             TextBuff[i + 2] = 1;
