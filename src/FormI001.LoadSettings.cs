@@ -61,9 +61,9 @@ namespace GarlaLix
                         // Byte 7 must equal the app's protocol version. This check comes before the
                         // mode flags are applied, so a rejected file leaves the modify boxes as they
                         // were.
-                        if (budLoad[index + 7] != gMMSVer)
+                        if (budLoad[index + 7] != gProtocolVer)
                         {
-                            MessageBox.Show("The config file SETTINGS.CFG's Protocol Version:" + budLoad[index + 7].ToString() + " can not match with APP's:" + gMMSVer.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show("The config file SETTINGS.CFG's Protocol Version:" + budLoad[index + 7].ToString() + " can not match with APP's:" + gProtocolVer.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
 

@@ -40,7 +40,7 @@ namespace GarlaLix
             }
 
             // Bytes 0 to 4 hold the fixed ASCII tag "JLSET". Byte 5 holds the device type, byte 6
-            // the section flags and byte 7 the MMS version. Bytes 8 to 15 stay zero.
+            // the section flags and byte 7 the protocol version. Bytes 8 to 15 stay zero.
             TextBuff[i + 0] = (byte)'J';
             TextBuff[i + 1] = (byte)'L';
             TextBuff[i + 2] = (byte)'S';
@@ -55,7 +55,7 @@ namespace GarlaLix
             if (cbCameraModify.Checked) TmpByte |= 0x02;
             if (cbGeneralModify.Checked) TmpByte |= 0x04;
             TextBuff[i + 6] = TmpByte;
-            TextBuff[i + 7] = (byte)gMMSVer;
+            TextBuff[i + 7] = (byte)gProtocolVer;
             // Camera-section directory entries start at offset 16. They take 18 entries of 3
             // bytes, offsets 16 to 69, so they end before the general section at 128.
             i = 16;

@@ -10,7 +10,7 @@ namespace GarlaLix
         /// is paired with when opened.
         /// </summary>
         private string gHCConfigFile = "SETTINGS.CFG";
-        private int gMMSVer;
+        private int gProtocolVer;
         private int gDevType;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tpCameraSettings;
@@ -205,9 +205,9 @@ namespace GarlaLix
             //
             InitializeComponent();
             // These assignments run after InitializeComponent, so any code triggered while the
-            // controls are being built sees both fields at their default of 0. gMMSVer is 1 only
-            // from this point on.
-            gMMSVer = 1;
+            // controls are being built sees both fields at their default of 0. gProtocolVer is 1
+            // only from this point on.
+            gProtocolVer = 1;
             gDevType = 0;
         }
         /// <summary>
