@@ -20,7 +20,7 @@ namespace GarlaLix
         {
             int i, index;
 
-            byte[] budLoad = new byte[65536];
+            byte[] bufLoad = new byte[65536];
             byte[] value = new byte[65536];
 
             string strTemp;
@@ -40,7 +40,7 @@ namespace GarlaLix
                 // zero-byte file gives 0, so the whole parse is skipped and no message is shown.
                 // The stream is closed straight after the read, so an empty file or a control
                 // assignment that throws below leaves no handle open.
-                i = fsLoadFile.Read(budLoad, 0, budLoad.Length);
+                i = fsLoadFile.Read(bufLoad, 0, bufLoad.Length);
                 fsLoadFile.Close();
 
                 index = 0;
@@ -48,22 +48,22 @@ namespace GarlaLix
                 {
                     // The first five bytes must match the fixed signature. Otherwise the file is
                     // rejected with the generic error message further down.
-                    if ((budLoad[index] == 0x4a) && (budLoad[index + 1] == 0x4c) && (budLoad[index + 2] == 0x53) && (budLoad[index + 3] == 0x45) && (budLoad[index + 4] == 0x54))
+                    if ((bufLoad[index] == 0x4a) && (bufLoad[index + 1] == 0x4c) && (bufLoad[index + 2] == 0x53) && (bufLoad[index + 3] == 0x45) && (bufLoad[index + 4] == 0x54))
                     {
                         // Byte 5 must equal this form's device type. A file saved for another
                         // model is rejected before any control is touched.
-                        if (budLoad[index + 5] != gDevType)
+                        if (bufLoad[index + 5] != gDevType)
                         {
-                            MessageBox.Show("The config file SETTINGS.CFG's device type Error. It's value:" + budLoad[index + 5].ToString() + "unknown!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show("The config file SETTINGS.CFG's device type Error. It's value:" + bufLoad[index + 5].ToString() + "unknown!", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
                        
                         // Byte 7 must equal the app's protocol version. This check comes before the
                         // mode flags are applied, so a rejected file leaves the modify boxes as they
                         // were.
-                        if (budLoad[index + 7] != gProtocolVer)
+                        if (bufLoad[index + 7] != gProtocolVer)
                         {
-                            MessageBox.Show("The config file SETTINGS.CFG's Protocol Version:" + budLoad[index + 7].ToString() + " can not match with APP's:" + gProtocolVer.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MessageBox.Show("The config file SETTINGS.CFG's Protocol Version:" + bufLoad[index + 7].ToString() + " can not match with APP's:" + gProtocolVer.ToString(), "Warning", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
 
@@ -71,7 +71,7 @@ namespace GarlaLix
                         // general. For example, 0x05 ticks the sending and general boxes and
                         // leaves the camera box as it was. A set bit only ever checks its box; a
                         // clear bit never unchecks it.
-                        ucMode = budLoad[index + 6];
+                        ucMode = bufLoad[index + 6];
                        
                         if ((ucMode & 0x01) == 0x01)
                             cbSendModify.Checked = true;
@@ -99,14 +99,14 @@ namespace GarlaLix
                             // length 4. The address can reach 65535, so it always falls inside the
                             // 65536-byte read buffer. The copy below takes the length that
                             // getBufLen returns, not the raw length byte.
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             // Only the first 4096 bytes of the scratch buffer are zeroed. A value
                             // copied in afterwards is followed by zeros there, and the null trim
                             // in the string fields relies on those zeros.
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // The stored byte is used directly as the list position. If it is
                             // outside the combo box's item range, setting SelectedIndex throws
                             // ArgumentOutOfRangeException and the rest of the load stops. The same
@@ -118,11 +118,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbPhotoSize.SelectedIndex = value[0];
 
                             index += 3;
@@ -130,11 +130,11 @@ namespace GarlaLix
                         
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbMultiShoot.SelectedIndex = value[0];
 
                             index += 3;
@@ -142,11 +142,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbVideoResolution.SelectedIndex = value[0];
 
                             index += 3;
@@ -154,11 +154,11 @@ namespace GarlaLix
                         
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbVideoLengthUnit.SelectedIndex = value[0];
 
                             index += 3;
@@ -166,11 +166,11 @@ namespace GarlaLix
                                       
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // The raw byte, 0 to 255, goes straight into the numeric box. A byte
                             // outside the control's Minimum..Maximum throws
                             // ArgumentOutOfRangeException.
@@ -181,11 +181,11 @@ namespace GarlaLix
                                            
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbEndlessShoot.SelectedIndex = value[0];
 
                             index += 3;
@@ -193,11 +193,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbShootLag.SelectedIndex = value[0];
 
                             index += 3;
@@ -205,11 +205,11 @@ namespace GarlaLix
                         
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // Time values are stored as six "HHmmss" characters, for example
                             // "063000" for 06:30:00. The conversion uses the system ANSI code page
                             // (Encoding.Default), and the trailing zero padding is trimmed off.
@@ -227,11 +227,11 @@ namespace GarlaLix
                                                   
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbTimeLapse.SelectedIndex = value[0];
 
                             index += 3;
@@ -239,11 +239,11 @@ namespace GarlaLix
                                            
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // Same "HHmmss" encoding as the shoot-lag time. For example, "001500"
                             // sets a 15-minute interval.
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00).Substring(0, uiLen);
@@ -254,11 +254,11 @@ namespace GarlaLix
       
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbTLVideoResolution.SelectedIndex = value[0];
 
                             index += 3;
@@ -266,11 +266,11 @@ namespace GarlaLix
                         
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbTimer1.SelectedIndex = value[0];
 
                             index += 3;
@@ -278,11 +278,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // A timer range is stored as "HHmmss-HHmmss", for example
                             // "080000-173000".
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00).Substring(0, uiLen);
@@ -305,11 +305,11 @@ namespace GarlaLix
                                   
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbTimer2.SelectedIndex = value[0];
 
                             index += 3;
@@ -317,11 +317,11 @@ namespace GarlaLix
  
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // Same "start-end" layout and parsing rules as Timer 1.
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00).Substring(0, uiLen);
 
@@ -336,11 +336,11 @@ namespace GarlaLix
                                        
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbSensitivity.SelectedIndex = value[0];
 
                             index += 3;
@@ -353,11 +353,11 @@ namespace GarlaLix
                         // never read, even if the camera section grows.
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbAES.SelectedIndex = value[0];
 
                             index += 3;
@@ -365,11 +365,11 @@ namespace GarlaLix
              
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbLanguage.SelectedIndex = value[0];
 
                             index += 3;
@@ -377,11 +377,11 @@ namespace GarlaLix
                                   
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbTDOption.SelectedIndex = value[0];
 
                             index += 3;
@@ -389,11 +389,11 @@ namespace GarlaLix
                                         
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbTimeZoneUnit.SelectedIndex = value[0];
 
                             index += 3;
@@ -401,11 +401,11 @@ namespace GarlaLix
                                          
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // The time-zone offset is stored as one unsigned byte, 0 to 255. A
                             // negative offset cannot be encoded here, and the value must lie
                             // within the numeric box's range.
@@ -416,11 +416,11 @@ namespace GarlaLix
                                          
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // Free-text fields are decoded with the ANSI code page and have their
                             // trailing zeros removed. Unlike the time fields, they are not cut to
                             // uiLen.
@@ -432,11 +432,11 @@ namespace GarlaLix
                                          
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbTimeFormat.SelectedIndex = value[0];
 
                             index += 3;
@@ -444,11 +444,11 @@ namespace GarlaLix
                                        
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbDateFormat.SelectedIndex = value[0];
 
                             index += 3;
@@ -456,11 +456,11 @@ namespace GarlaLix
                                       
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbStamp.SelectedIndex = value[0];
 
                             index += 3;
@@ -468,11 +468,11 @@ namespace GarlaLix
                                        
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // The camera-ID on/off choice comes before the ID text. The table
                             // order must keep this selector ahead of the text entry that follows.
                             cbCameraID.SelectedIndex = value[0];
@@ -482,11 +482,11 @@ namespace GarlaLix
                                          
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tbCameraID.Text = strTemp;
 
@@ -495,11 +495,11 @@ namespace GarlaLix
       
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbBattery.SelectedIndex = value[0];
 
                             index += 3;
@@ -507,11 +507,11 @@ namespace GarlaLix
                                        
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // The password selector is read before the password text, in table
                             // order.
                             cbPassword.SelectedIndex = value[0];
@@ -521,11 +521,11 @@ namespace GarlaLix
                                         
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             // The password is stored and shown as plain text, decoded like the
                             // other strings.
@@ -536,11 +536,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbBeepSound.SelectedIndex = value[0];
 
                             index += 3;
@@ -552,11 +552,11 @@ namespace GarlaLix
                         // here to the GPS track are again read strictly by position.
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cb4GSwitch.SelectedIndex = value[0];
 
                             index += 3;
@@ -564,11 +564,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbSIMAutoMatch.SelectedIndex = value[0];
 
                             index += 3;
@@ -576,11 +576,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tbMCCMNC.Text = strTemp;
 
@@ -590,11 +590,11 @@ namespace GarlaLix
                         //MMS 服务器地址
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tMMSC.Text = strTemp;
 
@@ -604,11 +604,11 @@ namespace GarlaLix
                         //MMS APN
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tMMSAPN.Text = strTemp;
 
@@ -618,11 +618,11 @@ namespace GarlaLix
                         //MMS Proxy
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tMMSProxy.Text = strTemp;
 
@@ -632,11 +632,11 @@ namespace GarlaLix
                         //MMS Port
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             // The MMS port is stored as text, not as a number, so it is not
                             // range-checked here.
@@ -648,11 +648,11 @@ namespace GarlaLix
                         //MMS UserName
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tMMSUserName.Text = strTemp;
 
@@ -662,11 +662,11 @@ namespace GarlaLix
                         //MMS Password
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tMMSPassword.Text = strTemp;
 
@@ -676,11 +676,11 @@ namespace GarlaLix
                         //GPRS APN
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tGPRSAPN.Text =strTemp;
 
@@ -690,11 +690,11 @@ namespace GarlaLix
                         //GPRS UserName
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tGPRSUserName.Text = strTemp;
 
@@ -704,11 +704,11 @@ namespace GarlaLix
                         //GPRS Password
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tGPRSPassword.Text = strTemp;
 
@@ -718,11 +718,11 @@ namespace GarlaLix
                         //MMS 开关
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // The switch entries (MMS, SMTP) are single selector bytes. The server
                             // fields that follow are text entries.
                             cbMMS.SelectedIndex = value[0];
@@ -733,11 +733,11 @@ namespace GarlaLix
                         //SMTP开关
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbSMTP.SelectedIndex = value[0];
 
                             index += 3;
@@ -746,11 +746,11 @@ namespace GarlaLix
                         //SMTP_IP
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tSMTPIP.Text = strTemp;
 
@@ -760,11 +760,11 @@ namespace GarlaLix
                         //SMTP加密方式
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbSMTPEncrypt.SelectedIndex = value[0];
 
                             index += 3;
@@ -773,11 +773,11 @@ namespace GarlaLix
                         //SMTP_Port
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             // The SMTP port is also stored as text and shown as is.
                             tSMTPPort.Text = strTemp;
@@ -789,11 +789,11 @@ namespace GarlaLix
                         //////SMTP_Account;
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tSMTPAccount.Text = strTemp;
 
@@ -803,11 +803,11 @@ namespace GarlaLix
                         //SMTP_Password
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tSMTPPassword.Text = strTemp;
 
@@ -816,11 +816,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             // There are four phone-number entries, then four e-mail entries, in
                             // fixed order. An empty stored value gives an empty text box.
@@ -831,11 +831,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tPhone2.Text = strTemp;
                             
@@ -844,11 +844,11 @@ namespace GarlaLix
    
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tPhone3.Text = strTemp;
 
@@ -857,11 +857,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tPhone4.Text = strTemp;
 
@@ -870,11 +870,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tEmail1.Text = strTemp;
 
@@ -883,11 +883,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tEmail2.Text = strTemp;
 
@@ -896,11 +896,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tEmail3.Text = strTemp;
 
@@ -909,11 +909,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00);
                             tEmail4.Text = strTemp;
 
@@ -922,11 +922,11 @@ namespace GarlaLix
                                         
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // The upload frequency selector comes before the specific upload time,
                             // in table order.
                             cbUpFrequency.SelectedIndex = value[0];
@@ -936,11 +936,11 @@ namespace GarlaLix
                                                 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // The specific upload time uses the same six-character "HHmmss"
                             // encoding and parsing rules as the camera times.
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00).Substring(0, uiLen);
@@ -951,11 +951,11 @@ namespace GarlaLix
                         
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbUpPhotoSwitch.SelectedIndex = value[0];
 
                             index += 3;
@@ -963,11 +963,11 @@ namespace GarlaLix
                                                
                         if (index < i)
                         { 
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbUPPhotoSize.SelectedIndex = value[0];
 
                             index += 3;
@@ -975,11 +975,11 @@ namespace GarlaLix
                   
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbUpPicSelect.SelectedIndex = value[0];
 
                             index += 3;
@@ -987,11 +987,11 @@ namespace GarlaLix
                 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbUpVideoSwitch.SelectedIndex = value[0];
 
                             index += 3;
@@ -999,11 +999,11 @@ namespace GarlaLix
                                                
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbUpVideoSize.SelectedIndex = value[0];
 
                             index += 3;
@@ -1011,11 +1011,11 @@ namespace GarlaLix
                                
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbDRSwitch.SelectedIndex = value[0];
 
                             index += 3;
@@ -1023,11 +1023,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00).Substring(0, uiLen);
                             // The time for this option uses the same "HHmmss" layout, for example
                             // "120000" for noon.
@@ -1038,11 +1038,11 @@ namespace GarlaLix
                                              
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             cbGPS.SelectedIndex = value[0];
 
                             index += 3;
@@ -1050,11 +1050,11 @@ namespace GarlaLix
 
                         if (index < i)
                         {
-                            uiAddr = budLoad[index] * 256 + budLoad[index + 1];
-                            uiLen = budLoad[index + 2];
+                            uiAddr = bufLoad[index] * 256 + bufLoad[index + 1];
+                            uiLen = bufLoad[index + 2];
                             Array.Clear(value, 0, 4096);
-                            uiLen = getBufLen(budLoad, uiAddr, uiLen);
-                            Array.Copy(budLoad, uiAddr, value, 0, uiLen);
+                            uiLen = getBufLen(bufLoad, uiAddr, uiLen);
+                            Array.Copy(bufLoad, uiAddr, value, 0, uiLen);
                             // This is the last entry read. Any table entries after it in the file
                             // are ignored.
                             cbGPSTrack.SelectedIndex = value[0];
