@@ -26,7 +26,7 @@ namespace GarlaLix
             string strTemp;
             int uiAddr, uiLen;
             byte ucMode;
-            string strTo = "HHmmss";
+            string strTimeFormat = "HHmmss";
 
             if (!File.Exists(gHCConfigFile))
             {
@@ -220,7 +220,7 @@ namespace GarlaLix
                             // date. The picker shows only the time part, so the date is not
                             // meaningful. Text that is not exactly six digits forming a valid time
                             // throws FormatException.
-                            dtpShootLag.Value = DateTime.ParseExact(strTemp, strTo, System.Globalization.CultureInfo.CurrentCulture);
+                            dtpShootLag.Value = DateTime.ParseExact(strTemp, strTimeFormat, System.Globalization.CultureInfo.CurrentCulture);
                             
                             index += 3;
                         }
@@ -247,7 +247,7 @@ namespace GarlaLix
                             // Same "HHmmss" encoding as the shoot-lag time. For example, "001500"
                             // sets a 15-minute interval.
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00).Substring(0, uiLen);
-                            dtpTimeLapse.Value = DateTime.ParseExact(strTemp, strTo, System.Globalization.CultureInfo.CurrentCulture);
+                            dtpTimeLapse.Value = DateTime.ParseExact(strTemp, strTimeFormat, System.Globalization.CultureInfo.CurrentCulture);
                             
                             index += 3;
                         }
@@ -297,8 +297,8 @@ namespace GarlaLix
                             // Both halves must be valid "HHmmss" times. The start is assigned
                             // before the end is parsed, so a bad end value leaves the start
                             // already changed.
-                            dtpTimer1Start.Value = DateTime.ParseExact(stTemp, strTo, System.Globalization.CultureInfo.CurrentCulture);
-                            dtpTimer1End.Value = DateTime.ParseExact(enTemp, strTo, System.Globalization.CultureInfo.CurrentCulture);
+                            dtpTimer1Start.Value = DateTime.ParseExact(stTemp, strTimeFormat, System.Globalization.CultureInfo.CurrentCulture);
+                            dtpTimer1End.Value = DateTime.ParseExact(enTemp, strTimeFormat, System.Globalization.CultureInfo.CurrentCulture);
 
                             index += 3;
                         }
@@ -328,8 +328,8 @@ namespace GarlaLix
                             int iIndex = strTemp.IndexOf("-");
                             string stTemp = strTemp.Substring(0, iIndex);
                             string enTemp = strTemp.Substring(strTemp.IndexOf("-") + 1, strTemp.Length - stTemp.Length - 1);
-                            dtpTimer2Start.Value = DateTime.ParseExact(stTemp, strTo, System.Globalization.CultureInfo.CurrentCulture);
-                            dtpTimer2End.Value = DateTime.ParseExact(enTemp, strTo, System.Globalization.CultureInfo.CurrentCulture);
+                            dtpTimer2Start.Value = DateTime.ParseExact(stTemp, strTimeFormat, System.Globalization.CultureInfo.CurrentCulture);
+                            dtpTimer2End.Value = DateTime.ParseExact(enTemp, strTimeFormat, System.Globalization.CultureInfo.CurrentCulture);
 
                             index += 3;
                         }
@@ -944,7 +944,7 @@ namespace GarlaLix
                             // The specific upload time uses the same six-character "HHmmss"
                             // encoding and parsing rules as the camera times.
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00).Substring(0, uiLen);
-                            dtpSpecificTime.Value = DateTime.ParseExact(strTemp, strTo, System.Globalization.CultureInfo.CurrentCulture);
+                            dtpSpecificTime.Value = DateTime.ParseExact(strTemp, strTimeFormat, System.Globalization.CultureInfo.CurrentCulture);
 
                             index += 3;
                         }            
@@ -1031,7 +1031,7 @@ namespace GarlaLix
                             strTemp = Encoding.Default.GetString(value).TrimEnd((char)0x00).Substring(0, uiLen);
                             // The time for this option uses the same "HHmmss" layout, for example
                             // "120000" for noon.
-                            dtpDR.Value = DateTime.ParseExact(strTemp, strTo, System.Globalization.CultureInfo.CurrentCulture);
+                            dtpDR.Value = DateTime.ParseExact(strTemp, strTimeFormat, System.Globalization.CultureInfo.CurrentCulture);
 
                             index += 3;
                         }
