@@ -63,7 +63,7 @@ namespace GarlaLix
             this.label75 = new System.Windows.Forms.Label();
             this.dtpTimer2Start = new System.Windows.Forms.DateTimePicker();
             this.dtpTimer2End = new System.Windows.Forms.DateTimePicker();
-            this.tpGeneralSettins = new System.Windows.Forms.TabPage();
+            this.tpGeneralSettings = new System.Windows.Forms.TabPage();
             this.cbGeneralModify = new System.Windows.Forms.CheckBox();
             this.gbGeneralSettings = new System.Windows.Forms.GroupBox();
             this.label43 = new System.Windows.Forms.Label();
@@ -208,7 +208,7 @@ namespace GarlaLix
             this.tabControl1.SuspendLayout();
             this.tpCameraSettings.SuspendLayout();
             this.gbCameraSettings.SuspendLayout();
-            this.tpGeneralSettins.SuspendLayout();
+            this.tpGeneralSettings.SuspendLayout();
             this.gbGeneralSettings.SuspendLayout();
             this.tpSendSettings.SuspendLayout();
             this.gbSendSettings.SuspendLayout();
@@ -224,7 +224,7 @@ namespace GarlaLix
             // tabControl1
             // 
             this.tabControl1.Controls.Add(this.tpCameraSettings);
-            this.tabControl1.Controls.Add(this.tpGeneralSettins);
+            this.tabControl1.Controls.Add(this.tpGeneralSettings);
             this.tabControl1.Controls.Add(this.tpSendSettings);
             this.tabControl1.Location = new System.Drawing.Point(12, 12);
             this.tabControl1.Name = "tabControl1";
@@ -690,17 +690,17 @@ namespace GarlaLix
             this.dtpTimer2End.TabIndex = 34;
             this.dtpTimer2End.Value = new System.DateTime(2020, 1, 1, 23, 0, 0, 0);
             // 
-            // tpGeneralSettins
+            // tpGeneralSettings
             // 
-            this.tpGeneralSettins.Controls.Add(this.gbGeneralSettings);
-            this.tpGeneralSettins.Controls.Add(this.cbGeneralModify);
-            this.tpGeneralSettins.Location = new System.Drawing.Point(4, 22);
-            this.tpGeneralSettins.Name = "tpGeneralSettins";
-            this.tpGeneralSettins.Padding = new System.Windows.Forms.Padding(3);
-            this.tpGeneralSettins.Size = new System.Drawing.Size(852, 564);
-            this.tpGeneralSettins.TabIndex = 1;
-            this.tpGeneralSettins.Text = "General Settings";
-            this.tpGeneralSettins.UseVisualStyleBackColor = true;
+            this.tpGeneralSettings.Controls.Add(this.gbGeneralSettings);
+            this.tpGeneralSettings.Controls.Add(this.cbGeneralModify);
+            this.tpGeneralSettings.Location = new System.Drawing.Point(4, 22);
+            this.tpGeneralSettings.Name = "tpGeneralSettings";
+            this.tpGeneralSettings.Padding = new System.Windows.Forms.Padding(3);
+            this.tpGeneralSettings.Size = new System.Drawing.Size(852, 564);
+            this.tpGeneralSettings.TabIndex = 1;
+            this.tpGeneralSettings.Text = "General Settings";
+            this.tpGeneralSettings.UseVisualStyleBackColor = true;
             // 
             // cbGeneralModify
             // 
@@ -2237,8 +2237,8 @@ namespace GarlaLix
             this.tpCameraSettings.PerformLayout();
             this.gbCameraSettings.ResumeLayout(false);
             this.gbCameraSettings.PerformLayout();
-            this.tpGeneralSettins.ResumeLayout(false);
-            this.tpGeneralSettins.PerformLayout();
+            this.tpGeneralSettings.ResumeLayout(false);
+            this.tpGeneralSettings.PerformLayout();
             this.gbGeneralSettings.ResumeLayout(false);
             this.gbGeneralSettings.PerformLayout();
             this.tpSendSettings.ResumeLayout(false);

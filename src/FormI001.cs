@@ -14,7 +14,7 @@ namespace GarlaLix
         private int gDevType;
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tpCameraSettings;
-        private System.Windows.Forms.TabPage tpGeneralSettins;
+        private System.Windows.Forms.TabPage tpGeneralSettings;
         private System.Windows.Forms.Label label38;
         private System.Windows.Forms.ComboBox cbRecordMode;
         private System.Windows.Forms.NumericUpDown nudVideoLengthData;

@@ -11,7 +11,7 @@ namespace GarlaLix.Tests
         {
             using (var h = new FormHarness())
             {
-                Assert.Equal(new[] { "tpCameraSettings", "tpGeneralSettins", "tpSendSettings" },
+                Assert.Equal(new[] { "tpCameraSettings", "tpGeneralSettings", "tpSendSettings" },
                     h.Get<TabControl>("tabControl1").TabPages.Cast<TabPage>().Select(p => p.Name));
                 var lists = Descendants(h.Form).OfType<ComboBox>()
                     .Where(c => c.Name != "cbOperators" && c.Name != "cbTimeZ").ToList();
